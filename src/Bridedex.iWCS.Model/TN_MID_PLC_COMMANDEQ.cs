@@ -1,0 +1,19 @@
+using MongoDB.Bson;
+namespace Bridedex.iWCS.Model
+{
+    public class TN_MID_PLC_COMMANDEQ
+    {
+        public ObjectId _id { get; set; }
+		public string CN_TASK_NO { get; set; }
+		public string CN_EquipmentID { get; set; }
+		public string CN_CommandText { get; set; }
+		public string CommandType { get; set; }
+		public string ErrMsg { get; set; }
+		public string StackInfo { get; set; }
+		public string CN_IP { get; set; }
+		public string CN_Port { get; set; }
+		public string CN_StackTime { get; set; }
+		public int ExecNumber { get; set; }
+    }
+
+}
