@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Bridedex.iWCS.Model;
 using Bridedex.iWCS.Model.LanviVexWMS;
 using MongoDB.Bson;
 using MongoDB.Bson.Serialization;

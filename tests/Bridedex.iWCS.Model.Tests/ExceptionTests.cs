@@ -1,5 +1,4 @@
 using System;
-using Bridedex.iWCS.Model;
 using Xunit;
 
 namespace Bridedex.iWCS.Model.Tests
