@@ -46,6 +46,10 @@ namespace Bridedex.iWCS.Model.Tests
             Assert.Equal(2, simple.Count);
             Assert.Equal(2, simple[1].IndexInList);
             Assert.Equal(new[] { "起点不能为空" }, simple[1].ErrorMessages);
+
+            var repeated = new ValidatorListEntity<string>(new List<string> { "", "T002", "" }).SetValidate(string.IsNullOrEmpty, "任务号不能为空");
+            Assert.False(repeated.Valid());
+            Assert.Equal(new[] { 0, 2 }, repeated.InvalidInfos.ConvertAll(i => i.IndexInList));
         }
 
         [Fact]

@@ -87,6 +87,7 @@ namespace Bridedex.iWCS.Model
 
         public bool Valid()
         {
+            int index = 0;
             new List<TEntity>(this.list).ForEach((_entity) =>
             {
 
@@ -99,8 +100,9 @@ namespace Bridedex.iWCS.Model
 
                 if (this.ValidatorEntity.ErrorMessages != null && this.ValidatorEntity.ErrorMessages.Count > 0)
                 {
-                    this.SetErrorMessages(_entity, this.ValidatorEntity);
+                    this.SetErrorMessages(_entity, this.ValidatorEntity, index);
                 }
+                index++;
             });
 
             
@@ -118,7 +120,15 @@ namespace Bridedex.iWCS.Model
         /// </summary>
         public void SetErrorMessages(TEntity _entity, ValidatorEntity<TEntity> validator)
         {
-            this.InvalidInfos.Add(new InvalidEntityInfo { IndexInList = list.IndexOf(_entity), Entity = _entity, ErrorMessages = validator.ErrorMessages });
+            this.SetErrorMessages(_entity, validator, list.IndexOf(_entity));
+        }
+
+        /// <summary>
+        /// 向列表中添加 有错误的实体 indexInList 为实体在列表中的索引
+        /// </summary>
+        public void SetErrorMessages(TEntity _entity, ValidatorEntity<TEntity> validator, int indexInList)
+        {
+            this.InvalidInfos.Add(new InvalidEntityInfo { IndexInList = indexInList, Entity = _entity, ErrorMessages = validator.ErrorMessages });
         }
     }
 }
